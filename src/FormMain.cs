@@ -294,7 +294,7 @@ namespace SchClient
             // Moves the link by hand into caption order in the target group. Afterwards the
             // chain's new GROUP_ID is written to the database.
             group.ItemLinks.Remove(nItem);
-            int index = 0;
+            int index = g2.ItemLinks.Count;
             for (int i = 0; i < g2.ItemLinks.Count; i++)
             {
                 if (g2.ItemLinks[i].Item.Caption.CompareTo(nItem.Caption) > 0)
@@ -505,7 +505,7 @@ namespace SchClient
                              chainItem.SmallImageIndex = 0;
                              chainItem.Tag = cRow.NODE_ID;
                              navBarControl1.Items.Add(chainItem);
-                             int index = 0;
+                             int index = group.ItemLinks.Count;
                              for (int i = 0; i < group.ItemLinks.Count; i++)
                              {
                                  if (group.ItemLinks[i].Item.Caption.CompareTo(chainItem.Caption) > 0)

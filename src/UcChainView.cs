@@ -331,10 +331,10 @@ namespace SchClient
                                 {
                                     DateTime ttn = srow.FINISHED_TIME;
                                     TimeSpan ts = ttn.Subtract(srow.START_TIME);
-                                    // The result is unpadded H:M:S and TimeSpan.Days is dropped.
-                                    // For example, 1 h 5 min 3 s gives "1:5:3", and 26 h gives
-                                    // "2:0:0".
-                                    String str = ts.Hours.ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
+                                    // The result is unpadded H:M:S with the whole days counted
+                                    // in the hours. For example, 1 h 5 min 3 s gives "1:5:3", and
+                                    // 26 h gives "26:0:0".
+                                    String str = ((int)ts.TotalHours).ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
                                     srow["CONSUME_TIME"] = str;
 
                                 }
@@ -521,7 +521,7 @@ namespace SchClient
                 {
                     DateTime ttn = row.FINISHED_TIME;
                     TimeSpan ts = ttn.Subtract(row.START_TIME);
-                    String str = ts.Hours.ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
+                    String str = ((int)ts.TotalHours).ToString() + ":" + ts.Minutes.ToString() + ":" + ts.Seconds.ToString();
                     row["CONSUME_TIME"] = str;
                     row.AcceptChanges();
                 }

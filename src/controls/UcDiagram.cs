@@ -59,6 +59,31 @@ namespace SchClient.controls
 
         public void displayChain(SchClient.Data.SchDataSet.SCH_QUEUEDataTable qTable)
         {
+            // Drops what was laid out before; the root panel stays and is filled again.
+            nodeList.Clear();
+            while (ucChainPanel1.flowContainer.Controls.Count > 0)
+                ucChainPanel1.flowContainer.Controls[0].Dispose();
+            _dataTable = qTable;
+            SchClient.Data.SchDataSet.SCH_QUEUERow rootRow = (qTable == null) ? null : Util.getRootRow(qTable) as SchClient.Data.SchDataSet.SCH_QUEUERow;
+            if (rootRow == null)
+            {
+                last_flow_no = null;
+                ucChainPanel1.Visible = false;
+                return;
+            }
+            last_flow_no = qTable.ExtendedProperties.ContainsKey("flowNo") ? qTable.ExtendedProperties["flowNo"].ToString() : rootRow.FLOW_NO;
+            // The root is drawn by ucChainPanel1 itself; its children are laid out into it.
+            ucChainPanel1.lbTitle.Text = rootRow.NAME;
+            nodeList.Add(rootRow.NODE_ID, ucChainPanel1);
+            foreach (SchClient.Data.SchDataSet.SCH_QUEUERow row in qTable)
+            {
+                if (!row.IsPARENT_IDNull() && row.PARENT_ID.Equals(rootRow.NODE_ID))
+                {
+                    layout(qTable, ucChainPanel1, row);
+                }
+            }
+            updateDiagramStatus(qTable);
+            ucChainPanel1.Visible = true;
         }
 
         public void UpdateQueueStatus()

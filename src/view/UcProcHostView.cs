@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using SchClient.Data;
+using SchClient.Data.SchDataSetTableAdapters;
+
+namespace SchClient.view
+{
+    /// <summary>
+    /// Edits the agent hosts in a grid. Rows are loaded the first time the view is shown, and 保存
+    /// writes every added, changed and deleted row at once.
+    /// </summary>
+    public partial class UcProcHostView : UserControl
+    {
+        private SchDataSet.SCH_PROC_HOSTDataTable _dataTable;
+
+        public UcProcHostView()
+        {
+            InitializeComponent();
+            gridHost.AutoGenerateColumns = false;
+        }
+
+        /// <summary>
+        /// FormMain creates every view at start but shows only one, so the query waits until this
+        /// view is first shown.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && _dataTable == null)
+            {
+                loadData();
+            }
+        }
+
+        private void loadData()
+        {
+            using (SCH_PROC_HOSTTableAdapter tableAdapter = new SCH_PROC_HOSTTableAdapter())
+            {
+                _dataTable = tableAdapter.GetData();
+            }
+            gridHost.DataSource = _dataTable;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            // Commits the cell being edited and the current row into the table.
+            gridHost.EndEdit();
+            BindingContext[_dataTable].EndCurrentEdit();
+
+            foreach (DataRow row in _dataTable.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                if (row.IsNull("HOST_NAME") || row["HOST_NAME"].ToString().Trim().Equals(""))
+                {
+                    MessageBox.Show("主机名不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            try
+            {
+                using (SCH_PROC_HOSTTableAdapter tableAdapter = new SCH_PROC_HOSTTableAdapter())
+                {
+                    tableAdapter.Update(_dataTable);
+                }
+            }
+            catch (Exception ex)
+            {
+                // A duplicate host name is refused by the database; the rows not yet saved stay
+                // in the grid to be corrected.
+                MessageBox.Show("保存失败！错误描述：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            loadData();
+        }
+    }
+}
