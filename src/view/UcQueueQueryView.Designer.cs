@@ -65,7 +65,8 @@ namespace SchClient.view
             // 
             // dtpBegin
             // 
-            this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpBegin.CustomFormat = "yyyy-MM-dd";
+            this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBegin.Location = new System.Drawing.Point(69, 9);
             this.dtpBegin.Name = "dtpBegin";
             this.dtpBegin.Size = new System.Drawing.Size(120, 21);
@@ -82,7 +83,8 @@ namespace SchClient.view
             // 
             // dtpEnd
             // 
-            this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpEnd.CustomFormat = "yyyy-MM-dd";
+            this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpEnd.Location = new System.Drawing.Point(264, 9);
             this.dtpEnd.Name = "dtpEnd";
             this.dtpEnd.Size = new System.Drawing.Size(120, 21);

@@ -48,6 +48,16 @@ namespace SchClient.view
             gridUser.EndEdit();
             BindingContext[_dataTable].EndCurrentEdit();
 
+            // A new row left blank (the grid adds one when its last line is clicked) is dropped
+            // rather than refused.
+            foreach (DataRow row in _dataTable.Select("", "", DataViewRowState.Added))
+            {
+                if (isBlankRow(row))
+                {
+                    row.Delete();
+                }
+            }
+
             foreach (DataRow row in _dataTable.Rows)
             {
                 if (row.RowState == DataRowState.Deleted)
@@ -76,6 +86,18 @@ namespace SchClient.view
                 return;
             }
             loadData();
+        }
+
+        private bool isBlankRow(DataRow row)
+        {
+            foreach (object value in row.ItemArray)
+            {
+                if (value != DBNull.Value && !value.ToString().Trim().Equals(""))
+                {
+                    return false;
+                }
+            }
+            return true;
         }
     }
 }

@@ -18,7 +18,8 @@ namespace SchClient.Tests
     {
         private const string Flow = "20240501010000000001";
 
-        /// <summary>A chain R (root) with a parallel batch B holding the shell tasks T1 and T2.</summary>
+        /// <summary>A chain R (root) with a parallel batch B holding the shell tasks T1 and T2. B's RUN_ORDERNO (5) sorts
+        /// after its tasks', so the queue (ORDER BY RUN_ORDERNO) lists the tasks before their batch.</summary>
         private static void SeedChain(string cron, string nextTime, string schStatus, string chainStatus, string lastFlowNo)
         {
             Db.Reset();
@@ -26,7 +27,7 @@ namespace SchClient.Tests
             Db.Exec("INSERT INTO SCH_CHAIN (NODE_ID, PARENT_ID, GROUP_ID, NAME, NODE_TYPE, CRON_EXPR, NEXT_TIME, SCH_STATUS, CHAIN_STATUS, LAST_FLOW_NO, RUN_ORDERNO) " +
                 "VALUES ('R00000000001', NULL, 1, '日终链', '0', @p0, CAST(@p1 AS timestamp), @p2, @p3, @p4, 0)", cron, nextTime, schStatus, chainStatus, lastFlowNo);
             Db.Exec("INSERT INTO SCH_CHAIN (NODE_ID, PARENT_ID, GROUP_ID, NAME, NODE_TYPE, RUN_HOST, RUN_SCRIPT, RUN_ORDERNO) VALUES " +
-                "('B00000000001', 'R00000000001', 1, '准备批', '1', NULL, NULL, 1), " +
+                "('B00000000001', 'R00000000001', 1, '准备批', '1', NULL, NULL, 5), " +
                 "('T00000000001', 'B00000000001', 1, '任务一', 'A', 'host1', 'a.sh', 1), " +
                 "('T00000000002', 'B00000000001', 1, '任务二', 'A', 'host1', 'b.sh', 2)");
         }
@@ -37,7 +38,7 @@ namespace SchClient.Tests
             SeedChain(null, null, "1", "0", Flow);
             Db.Exec("INSERT INTO SCH_QUEUE (FLOW_NO, NODE_ID, PARENT_ID, NAME, NODE_TYPE, RUN_HOST, RUN_ORDERNO, RUN_STATUS, SCH_STATUS, START_TIME, FINISHED_TIME) VALUES " +
                 "(@p0, 'R00000000001', NULL, '日终链', '0', NULL, 0, 'C', '1', '2024-05-01 01:00:00', '2024-05-02 03:00:00'), " +
-                "(@p0, 'B00000000001', 'R00000000001', '准备批', '1', NULL, 1, '1', '1', '2024-05-01 01:00:00', NULL), " +
+                "(@p0, 'B00000000001', 'R00000000001', '准备批', '1', NULL, 5, '1', '1', '2024-05-01 01:00:00', NULL), " +
                 "(@p0, 'T00000000001', 'B00000000001', '任务一', 'A', 'host1', 1, @p1, '0', NULL, NULL), " +
                 "(@p0, 'T00000000002', 'B00000000001', '任务二', 'A', 'host1', 2, @p2, '1', '2024-05-01 01:00:00', '2024-05-01 01:10:00')", Flow, t1, t2);
             Db.Exec("INSERT INTO SCH_LOG (ORDERNO, FLOW_NO, NODE_ID, PARENT_ID, NAME, LOG_TYPE, RUN_HOST, THREAD_NO, MESSAGE, OCCURTIME) VALUES " +
