@@ -61,7 +61,6 @@ namespace SchClient.view
             // 
             // colHostName
             // 
-            this.colHostName.DataPropertyName = "HOST_NAME";
             this.colHostName.HeaderText = "主机名";
             this.colHostName.MaxInputLength = 64;
             this.colHostName.Name = "colHostName";
@@ -69,7 +68,6 @@ namespace SchClient.view
             // 
             // colHostIp
             // 
-            this.colHostIp.DataPropertyName = "HOST_IP";
             this.colHostIp.HeaderText = "主机地址";
             this.colHostIp.MaxInputLength = 64;
             this.colHostIp.Name = "colHostIp";
@@ -77,7 +75,6 @@ namespace SchClient.view
             // 
             // colDescription
             // 
-            this.colDescription.DataPropertyName = "DESCRIPTION";
             this.colDescription.HeaderText = "描述";
             this.colDescription.MaxInputLength = 256;
             this.colDescription.Name = "colDescription";

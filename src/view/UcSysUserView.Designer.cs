@@ -61,7 +61,6 @@ namespace SchClient.view
             // 
             // colUserId
             // 
-            this.colUserId.DataPropertyName = "USER_ID";
             this.colUserId.HeaderText = "用户编号";
             this.colUserId.MaxInputLength = 32;
             this.colUserId.Name = "colUserId";
@@ -69,7 +68,6 @@ namespace SchClient.view
             // 
             // colUserName
             // 
-            this.colUserName.DataPropertyName = "USER_NAME";
             this.colUserName.HeaderText = "用户名";
             this.colUserName.MaxInputLength = 64;
             this.colUserName.Name = "colUserName";
@@ -77,7 +75,6 @@ namespace SchClient.view
             // 
             // colRole
             // 
-            this.colRole.DataPropertyName = "ROLE";
             this.colRole.HeaderText = "角色";
             this.colRole.MaxInputLength = 1;
             this.colRole.Name = "colRole";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SchClient.Data;
@@ -17,7 +18,6 @@ namespace SchClient.view
         public UcSysUserView()
         {
             InitializeComponent();
-            gridUser.AutoGenerateColumns = false;
         }
 
         /// <summary>
@@ -33,41 +33,69 @@ namespace SchClient.view
             }
         }
 
+        /// <summary>
+        /// The grid is filled by hand rather than bound: Mono's grid loses rows typed into a bound
+        /// table's new-row line. Each grid row's Tag holds the table row it shows.
+        /// </summary>
         private void loadData()
         {
             using (SCH_SYS_USERTableAdapter tableAdapter = new SCH_SYS_USERTableAdapter())
             {
                 _dataTable = tableAdapter.GetData();
             }
-            gridUser.DataSource = _dataTable;
+            gridUser.Rows.Clear();
+            foreach (SchDataSet.SCH_SYS_USERRow row in _dataTable)
+            {
+                int index = gridUser.Rows.Add(row["USER_ID"], row["USER_NAME"], row["ROLE"]);
+                gridUser.Rows[index].Tag = row;
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Commits the cell being edited and the current row into the table.
             gridUser.EndEdit();
-            BindingContext[_dataTable].EndCurrentEdit();
 
-            // A new row left blank (the grid adds one when its last line is clicked) is dropped
-            // rather than refused.
-            foreach (DataRow row in _dataTable.Select("", "", DataViewRowState.Added))
+            // Checked before anything is copied, so a refused save changes nothing. A new line
+            // left blank is not a row.
+            foreach (DataGridViewRow gRow in gridUser.Rows)
             {
-                if (isBlankRow(row))
-                {
-                    row.Delete();
-                }
-            }
-
-            foreach (DataRow row in _dataTable.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted)
+                if (gRow.IsNewRow || (gRow.Tag == null && isBlankRow(gRow)))
                 {
                     continue;
                 }
-                if (row.IsNull("USER_ID") || row["USER_ID"].ToString().Trim().Equals(""))
+                if (cellText(gRow, colUserId).Equals(""))
                 {
                     MessageBox.Show("用户编号不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
+                }
+            }
+
+            List<DataRow> shownRows = new List<DataRow>();
+            foreach (DataGridViewRow gRow in gridUser.Rows)
+            {
+                if (gRow.IsNewRow || (gRow.Tag == null && isBlankRow(gRow)))
+                {
+                    continue;
+                }
+                DataRow row = gRow.Tag as DataRow;
+                if (row == null)
+                {
+                    row = _dataTable.NewSCH_SYS_USERRow();
+                    _dataTable.Rows.Add(row);
+                    // Linked at once, so a save that fails and is retried does not add it twice.
+                    gRow.Tag = row;
+                }
+                setValue(row, "USER_ID", cellText(gRow, colUserId));
+                setValue(row, "USER_NAME", cellText(gRow, colUserName));
+                setValue(row, "ROLE", cellText(gRow, colRole));
+                shownRows.Add(row);
+            }
+            // Rows removed from the grid are deleted.
+            foreach (DataRow row in _dataTable.Select())
+            {
+                if (!shownRows.Contains(row))
+                {
+                    row.Delete();
                 }
             }
 
@@ -80,24 +108,43 @@ namespace SchClient.view
             }
             catch (Exception ex)
             {
-                // A duplicate user id is refused by the database; the rows not yet saved stay
-                // in the grid to be corrected.
+                // For example a user id that is already there. The rows not saved stay in the
+                // grid to be corrected.
                 MessageBox.Show("保存失败！错误描述：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             loadData();
         }
 
-        private bool isBlankRow(DataRow row)
+        private string cellText(DataGridViewRow gRow, DataGridViewColumn column)
         {
-            foreach (object value in row.ItemArray)
+            object value = gRow.Cells[column.Index].Value;
+            return value == null ? "" : value.ToString().Trim();
+        }
+
+        private bool isBlankRow(DataGridViewRow gRow)
+        {
+            foreach (DataGridViewCell cell in gRow.Cells)
             {
-                if (value != DBNull.Value && !value.ToString().Trim().Equals(""))
+                if (cell.Value != null && !cell.Value.ToString().Trim().Equals(""))
                 {
                     return false;
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// An empty text is stored as null. A value that has not changed is not written, so the
+        /// row is not sent to the database again.
+        /// </summary>
+        private void setValue(DataRow row, string columnName, string text)
+        {
+            object value = text.Equals("") ? (object)DBNull.Value : text;
+            if (!row[columnName].Equals(value))
+            {
+                row[columnName] = value;
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
@@ -102,22 +101,22 @@ namespace SchClient.Tests
                 FormMain form = Ui.Main("2");
                 UserControl view = showView<UserControl>(form, linkIndex, viewField);
                 DataGridView grid = Ui.Get<DataGridView>(view, gridField);
-                DataTable data = (DataTable)grid.DataSource;
-                Assert.Equal(2, rowTexts(grid).Length);
+                Assert.Equal(new[] { "keep|k|1", "old|o|1" }, rowTexts(grid));
 
-                data.Select(key + " = 'old'")[0].Delete();
-                data.Select(key + " = 'keep'")[0][column] = "k2";
-                data.Rows.Add("new", "n", "2");
-                DataRow noKey = data.Rows.Add(DBNull.Value, "e", "2");
+                grid.Rows.RemoveAt(1);
+                grid.Rows[0].Cells[1].Value = "k2";
+                grid.Rows.Add("new", "n", "2");
+                int noKey = grid.Rows.Add("", "e", "2");
+                grid.Rows.Add("", "", "");
                 Ui.Answer("OK");
                 Ui.Get<Button>(view, "btnSave").PerformClick();
                 Assert.Contains(message, Ui.Messages);
                 Assert.Equal("keep:k,old:o", Db.Scalar(listSql));
 
-                noKey[key] = "new2";
+                grid.Rows[noKey].Cells[0].Value = "new2";
                 Ui.Get<Button>(view, "btnSave").PerformClick();
                 Assert.Equal("keep:k2,new:n,new2:e", Db.Scalar(listSql));
-                Assert.Equal(3, rowTexts(grid).Length);
+                Assert.Equal(new[] { "keep|k2|1", "new|n|2", "new2|e|2" }, rowTexts(grid));
             });
         }
     }
