@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using SchClient.Data;
 using SchClient.Data.SchDataSetTableAdapters;
@@ -13,6 +11,7 @@ namespace SchClient.view
     /// </summary>
     public partial class UcSysUserView : UserControl
     {
+        private static readonly string[] fields = { "USER_ID", "USER_NAME", "ROLE" };
         private SchDataSet.SCH_SYS_USERDataTable _dataTable;
 
         public UcSysUserView()
@@ -33,72 +32,21 @@ namespace SchClient.view
             }
         }
 
-        /// <summary>
-        /// The grid is filled by hand rather than bound: Mono's grid loses rows typed into a bound
-        /// table's new-row line. Each grid row's Tag holds the table row it shows.
-        /// </summary>
         private void loadData()
         {
             using (SCH_SYS_USERTableAdapter tableAdapter = new SCH_SYS_USERTableAdapter())
             {
                 _dataTable = tableAdapter.GetData();
             }
-            gridUser.Rows.Clear();
-            foreach (SchDataSet.SCH_SYS_USERRow row in _dataTable)
-            {
-                int index = gridUser.Rows.Add(row["USER_ID"], row["USER_NAME"], row["ROLE"]);
-                gridUser.Rows[index].Tag = row;
-            }
+            GridTableEditor.fillGrid(gridUser, _dataTable, fields);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            gridUser.EndEdit();
-
-            // Checked before anything is copied, so a refused save changes nothing. A new line
-            // left blank is not a row.
-            foreach (DataGridViewRow gRow in gridUser.Rows)
+            if (!GridTableEditor.copyGridToTable(gridUser, _dataTable, fields, "用户编号不能为空！"))
             {
-                if (gRow.IsNewRow || (gRow.Tag == null && isBlankRow(gRow)))
-                {
-                    continue;
-                }
-                if (cellText(gRow, colUserId).Equals(""))
-                {
-                    MessageBox.Show("用户编号不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                return;
             }
-
-            List<DataRow> shownRows = new List<DataRow>();
-            foreach (DataGridViewRow gRow in gridUser.Rows)
-            {
-                if (gRow.IsNewRow || (gRow.Tag == null && isBlankRow(gRow)))
-                {
-                    continue;
-                }
-                DataRow row = gRow.Tag as DataRow;
-                if (row == null)
-                {
-                    row = _dataTable.NewSCH_SYS_USERRow();
-                    _dataTable.Rows.Add(row);
-                    // Linked at once, so a save that fails and is retried does not add it twice.
-                    gRow.Tag = row;
-                }
-                setValue(row, "USER_ID", cellText(gRow, colUserId));
-                setValue(row, "USER_NAME", cellText(gRow, colUserName));
-                setValue(row, "ROLE", cellText(gRow, colRole));
-                shownRows.Add(row);
-            }
-            // Rows removed from the grid are deleted.
-            foreach (DataRow row in _dataTable.Select())
-            {
-                if (!shownRows.Contains(row))
-                {
-                    row.Delete();
-                }
-            }
-
             try
             {
                 using (SCH_SYS_USERTableAdapter tableAdapter = new SCH_SYS_USERTableAdapter())
@@ -114,37 +62,6 @@ namespace SchClient.view
                 return;
             }
             loadData();
-        }
-
-        private string cellText(DataGridViewRow gRow, DataGridViewColumn column)
-        {
-            object value = gRow.Cells[column.Index].Value;
-            return value == null ? "" : value.ToString().Trim();
-        }
-
-        private bool isBlankRow(DataGridViewRow gRow)
-        {
-            foreach (DataGridViewCell cell in gRow.Cells)
-            {
-                if (cell.Value != null && !cell.Value.ToString().Trim().Equals(""))
-                {
-                    return false;
-                }
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// An empty text is stored as null. A value that has not changed is not written, so the
-        /// row is not sent to the database again.
-        /// </summary>
-        private void setValue(DataRow row, string columnName, string text)
-        {
-            object value = text.Equals("") ? (object)DBNull.Value : text;
-            if (!row[columnName].Equals(value))
-            {
-                row[columnName] = value;
-            }
         }
     }
 }
