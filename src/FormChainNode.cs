@@ -25,7 +25,7 @@ namespace SchClient
         public Data.SchDataSet.SCH_CHAINRow row;
 
         /// <summary>
-        /// Edits row. The root stays a chain; a node with children may only be a batch.
+        /// Edits row. The root stays a chain.
         /// </summary>
         public FormChainNode(Data.SchDataSet.SCH_CHAINRow row, bool isRoot)
         {
@@ -38,10 +38,6 @@ namespace SchClient
             {
                 addNodeTypes(new string[] { "0" });
                 cmbNodeType.Enabled = false;
-            }
-            else if (hasChildren(row))
-            {
-                addNodeTypes(new string[] { "1", "2" });
             }
             else
             {
@@ -82,18 +78,6 @@ namespace SchClient
                 _typeCodes.Add(code);
                 cmbNodeType.Items.Add(Util.getNodeTypeDesc(code));
             }
-        }
-
-        private static bool hasChildren(Data.SchDataSet.SCH_CHAINRow row)
-        {
-            foreach (Data.SchDataSet.SCH_CHAINRow r in row.Table.Rows)
-            {
-                if (!r.IsPARENT_IDNull() && r.PARENT_ID.Equals(row.NODE_ID))
-                {
-                    return true;
-                }
-            }
-            return false;
         }
 
         private string getNodeType()

@@ -47,19 +47,9 @@ namespace SchClient.view
             {
                 return;
             }
-            try
+            using (SCH_PROC_HOSTTableAdapter tableAdapter = new SCH_PROC_HOSTTableAdapter())
             {
-                using (SCH_PROC_HOSTTableAdapter tableAdapter = new SCH_PROC_HOSTTableAdapter())
-                {
-                    tableAdapter.Update(_dataTable);
-                }
-            }
-            catch (Exception ex)
-            {
-                // For example a host name that is already there. The rows not saved stay in the
-                // grid to be corrected.
-                MessageBox.Show("保存失败！错误描述：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                tableAdapter.Update(_dataTable);
             }
             loadData();
         }

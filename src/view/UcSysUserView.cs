@@ -47,19 +47,9 @@ namespace SchClient.view
             {
                 return;
             }
-            try
+            using (SCH_SYS_USERTableAdapter tableAdapter = new SCH_SYS_USERTableAdapter())
             {
-                using (SCH_SYS_USERTableAdapter tableAdapter = new SCH_SYS_USERTableAdapter())
-                {
-                    tableAdapter.Update(_dataTable);
-                }
-            }
-            catch (Exception ex)
-            {
-                // For example a user id that is already there. The rows not saved stay in the
-                // grid to be corrected.
-                MessageBox.Show("保存失败！错误描述：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                tableAdapter.Update(_dataTable);
             }
             loadData();
         }
