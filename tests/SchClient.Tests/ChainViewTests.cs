@@ -155,6 +155,22 @@ namespace SchClient.Tests
         }
 
         [Fact]
+        public void ManualRunOfAChainStartedElsewhereShowsThePackagesRefusal()
+        {
+            SeedChain(null, null, "0", "0", null);
+            Ui.Run(() =>
+            {
+                UcChainView view = OpenChain(Ui.Main("1"));
+                Db.Exec("UPDATE SCH_CHAIN SET SCH_STATUS = '2' WHERE NODE_ID = 'R00000000001'");
+                Ui.Answer("Yes");
+                Ui.Answer("OK");
+                Ui.Get<SimpleButton>(view, "btnManual").PerformClick();
+                Assert.Equal("手工执行链失败！错误描述：任务链正在运行", Ui.Messages[1]);
+                Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM SCH_QUEUE"));
+            });
+        }
+
+        [Fact]
         public void PollShowsStatusChangedInDatabaseInRunTabAndDiagramWithWholeHours()
         {
             SeedRun("0", "3");
