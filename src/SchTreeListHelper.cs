@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -12,64 +11,32 @@ namespace SchClient
     public static class SchTreeListHelper
     {
         /// <summary>
-        /// 按表中行的顺序建树。父行排在子行之后也能挂到父节点下:每一轮只挂父节点在上一轮已建好的行,
-        /// 所以同一父节点下的子节点保持表中的顺序。父行不在表中的行作为根节点,无法挂上的行(循环)不显示。
+        /// 从PARENT_ID为空的根行建树,父行排在子行之后也能挂到父节点下,同一父节点下的子节点保持表中的顺序。
         /// </summary>
         public static void SetDataSource(TreeList tree, DataTable table, string parentField, string keyField)
         {
             tree.BeginUpdate();
             tree.ClearNodes();
-
-            Dictionary<object, DataRow> rows = new Dictionary<object, DataRow>();
-            List<DataRow> pending = new List<DataRow>();
             foreach (DataRow row in table.Rows)
             {
-                if (row.RowState == DataRowState.Deleted)
+                if (row.RowState != DataRowState.Deleted && row.IsNull(parentField))
                 {
-                    continue;
+                    appendNodes(tree, table, row, null, parentField, keyField);
                 }
-                if (!row.IsNull(keyField) && !rows.ContainsKey(row[keyField]))
-                {
-                    rows.Add(row[keyField], row);
-                }
-                pending.Add(row);
             }
-
-            Dictionary<object, TreeListNode> nodes = new Dictionary<object, TreeListNode>();
-            while (pending.Count > 0)
-            {
-                Dictionary<object, TreeListNode> added = new Dictionary<object, TreeListNode>();
-                List<DataRow> rest = new List<DataRow>();
-                foreach (DataRow row in pending)
-                {
-                    TreeListNode parentNode = null;
-                    bool isRoot = row.IsNull(parentField) || !rows.ContainsKey(row[parentField]);
-                    if (!isRoot && !nodes.TryGetValue(row[parentField], out parentNode))
-                    {
-                        rest.Add(row);
-                        continue;
-                    }
-                    TreeListNode node = tree.AppendNode(row, parentNode);
-                    if (!row.IsNull(keyField) && !added.ContainsKey(row[keyField]))
-                    {
-                        added.Add(row[keyField], node);
-                    }
-                }
-                if (added.Count == 0)
-                {
-                    break;
-                }
-                foreach (KeyValuePair<object, TreeListNode> item in added)
-                {
-                    if (!nodes.ContainsKey(item.Key))
-                    {
-                        nodes.Add(item.Key, item.Value);
-                    }
-                }
-                pending = rest;
-            }
-
             tree.EndUpdate();
+        }
+
+        private static void appendNodes(TreeList tree, DataTable table, DataRow row, TreeListNode parentNode, string parentField, string keyField)
+        {
+            TreeListNode node = tree.AppendNode(row, parentNode);
+            foreach (DataRow child in table.Rows)
+            {
+                if (child.RowState != DataRowState.Deleted && !child.IsNull(parentField) && child[parentField].Equals(row[keyField]))
+                {
+                    appendNodes(tree, table, child, node, parentField, keyField);
+                }
+            }
         }
 
         /// <summary>
