@@ -22,15 +22,12 @@ namespace SchClient.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Role {
             get {
                 return ((string)(this["Role"]));
-            }
-            set {
-                this["Role"] = value;
             }
         }
         
