@@ -36,17 +36,15 @@ namespace SchClient
         }
 
         /// <summary>
-        /// Walks PARENT_ID up to the chain root. Returns null when a parent is missing (or the
-        /// walk does not end).
+        /// Walks PARENT_ID up to the chain root. Returns null when a parent is missing.
         /// </summary>
         private SchDataSet.SCH_CHAINRow getRootRow(SchDataSet.SCH_CHAINRow row)
         {
-            for (int i = 0; i <= _nodeTable.Count && row != null; i++)
+            while (row != null && !row.IsPARENT_IDNull())
             {
-                if (row.IsPARENT_IDNull()) return row;
                 _nodes.TryGetValue(row.PARENT_ID, out row);
             }
-            return null;
+            return row;
         }
 
         private void showBatchs()

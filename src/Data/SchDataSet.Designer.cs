@@ -266,14 +266,6 @@ namespace SchClient.Data {
             public SCH_GROUPDataTable(bool initColumns) : this() {
             }
 
-            public SCH_GROUPRow NewSCH_GROUPRow() {
-                return (SCH_GROUPRow)this.NewRow();
-            }
-
-            public void AddSCH_GROUPRow(SCH_GROUPRow row) {
-                this.Rows.Add(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SCH_GROUPRow(builder);
             }
@@ -334,14 +326,6 @@ namespace SchClient.Data {
             public SCH_QUEUEDataTable(bool initColumns) : this() {
             }
 
-            public SCH_QUEUERow NewSCH_QUEUERow() {
-                return (SCH_QUEUERow)this.NewRow();
-            }
-
-            public void AddSCH_QUEUERow(SCH_QUEUERow row) {
-                this.Rows.Add(row);
-            }
-
             public SCH_QUEUERow FindByFLOW_NONODE_ID(string FLOW_NO, string NODE_ID) {
                 return (SCH_QUEUERow)this.Rows.Find(new object[] { FLOW_NO, NODE_ID });
             }
@@ -386,11 +370,6 @@ namespace SchClient.Data {
                 set { this["RUN_HOST"] = value; }
             }
 
-            public decimal RUN_ORDERNO {
-                get { return this.Get<decimal>("RUN_ORDERNO"); }
-                set { this["RUN_ORDERNO"] = value; }
-            }
-
             public string RUN_STATUS {
                 get { return this.Get<string>("RUN_STATUS"); }
                 set { this["RUN_STATUS"] = value; }
@@ -399,11 +378,6 @@ namespace SchClient.Data {
             public string SCH_STATUS {
                 get { return this.Get<string>("SCH_STATUS"); }
                 set { this["SCH_STATUS"] = value; }
-            }
-
-            public global::System.DateTime SCH_TIME {
-                get { return this.Get<global::System.DateTime>("SCH_TIME"); }
-                set { this["SCH_TIME"] = value; }
             }
 
             public global::System.DateTime START_TIME {
@@ -433,22 +407,6 @@ namespace SchClient.Data {
 
             public bool IsPARENT_IDNull() {
                 return this.IsNull("PARENT_ID");
-            }
-
-            public bool IsRUN_HOSTNull() {
-                return this.IsNull("RUN_HOST");
-            }
-
-            public bool IsRUN_ORDERNONull() {
-                return this.IsNull("RUN_ORDERNO");
-            }
-
-            public bool IsSCH_STATUSNull() {
-                return this.IsNull("SCH_STATUS");
-            }
-
-            public bool IsSCH_TIMENull() {
-                return this.IsNull("SCH_TIME");
             }
 
             public bool IsSTART_TIMENull() {
@@ -501,39 +459,6 @@ namespace SchClient.Data {
                 get { return this.Get<decimal>("ORDERNO"); }
                 set { this["ORDERNO"] = value; }
             }
-
-            public string FLOW_NO {
-                get { return this.Get<string>("FLOW_NO"); }
-                set { this["FLOW_NO"] = value; }
-            }
-
-            public string NODE_ID {
-                get { return this.Get<string>("NODE_ID"); }
-                set { this["NODE_ID"] = value; }
-            }
-
-            public string PARENT_ID {
-                get { return this.Get<string>("PARENT_ID"); }
-                set { this["PARENT_ID"] = value; }
-            }
-
-            public string NAME {
-                get { return this.Get<string>("NAME"); }
-                set { this["NAME"] = value; }
-            }
-
-            public string RUN_HOST {
-                get { return this.Get<string>("RUN_HOST"); }
-                set { this["RUN_HOST"] = value; }
-            }
-
-            public bool IsPARENT_IDNull() {
-                return this.IsNull("PARENT_ID");
-            }
-
-            public bool IsRUN_HOSTNull() {
-                return this.IsNull("RUN_HOST");
-            }
         }
 
         public partial class SCH_MESSAGEDataTable : SchTable<SCH_MESSAGERow> {
@@ -550,17 +475,6 @@ namespace SchClient.Data {
                     "PROC_TIME", typeof(global::System.DateTime)) {
             }
 
-            public SCH_MESSAGEDataTable(bool initColumns) : this() {
-            }
-
-            public SCH_MESSAGERow NewSCH_MESSAGERow() {
-                return (SCH_MESSAGERow)this.NewRow();
-            }
-
-            public void AddSCH_MESSAGERow(SCH_MESSAGERow row) {
-                this.Rows.Add(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SCH_MESSAGERow(builder);
             }
@@ -569,25 +483,6 @@ namespace SchClient.Data {
         public partial class SCH_MESSAGERow : SchRow {
 
             internal SCH_MESSAGERow(global::System.Data.DataRowBuilder rb) : base(rb) {
-            }
-
-            public string FLOW_NO {
-                get { return this.Get<string>("FLOW_NO"); }
-                set { this["FLOW_NO"] = value; }
-            }
-
-            public string NODE_ID {
-                get { return this.Get<string>("NODE_ID"); }
-                set { this["NODE_ID"] = value; }
-            }
-
-            public string RUN_HOST {
-                get { return this.Get<string>("RUN_HOST"); }
-                set { this["RUN_HOST"] = value; }
-            }
-
-            public bool IsRUN_HOSTNull() {
-                return this.IsNull("RUN_HOST");
             }
         }
 
@@ -602,14 +497,6 @@ namespace SchClient.Data {
             public SCH_PROC_HOSTDataTable(bool initColumns) : this() {
             }
 
-            public SCH_PROC_HOSTRow NewSCH_PROC_HOSTRow() {
-                return (SCH_PROC_HOSTRow)this.NewRow();
-            }
-
-            public void AddSCH_PROC_HOSTRow(SCH_PROC_HOSTRow row) {
-                this.Rows.Add(row);
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SCH_PROC_HOSTRow(builder);
             }
@@ -618,15 +505,6 @@ namespace SchClient.Data {
         public partial class SCH_PROC_HOSTRow : SchRow {
 
             internal SCH_PROC_HOSTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
-            }
-
-            public string DESCRIPTION {
-                get { return this.Get<string>("DESCRIPTION"); }
-                set { this["DESCRIPTION"] = value; }
-            }
-
-            public bool IsDESCRIPTIONNull() {
-                return this.IsNull("DESCRIPTION");
             }
         }
 
@@ -639,14 +517,6 @@ namespace SchClient.Data {
             }
 
             public SCH_SYS_USERDataTable(bool initColumns) : this() {
-            }
-
-            public SCH_SYS_USERRow NewSCH_SYS_USERRow() {
-                return (SCH_SYS_USERRow)this.NewRow();
-            }
-
-            public void AddSCH_SYS_USERRow(SCH_SYS_USERRow row) {
-                this.Rows.Add(row);
             }
 
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

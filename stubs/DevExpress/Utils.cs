@@ -77,12 +77,6 @@ namespace DevExpress.Utils
             string fs = FormatString;
             if (value is DateTime)
                 return ((DateTime)value).ToString(string.IsNullOrEmpty(fs) ? DefaultDateTimeFormat : fs);
-            if (FormatType != FormatType.None && !string.IsNullOrEmpty(fs))
-            {
-                IFormattable f = value as IFormattable;
-                if (f != null) return f.ToString(fs, null);
-                if (fs.Contains("{0")) return string.Format(fs, value);
-            }
             return value.ToString();
         }
     }

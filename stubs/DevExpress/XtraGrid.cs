@@ -11,7 +11,6 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ReadOnly = true;
-            AutoGenerateColumns = true;
             RowHeadersVisible = false;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;

@@ -56,14 +56,6 @@ namespace DevExpress.XtraTab
             _owner = owner;
         }
 
-        public int Count { get { return _pages.Count; } }
-        public XtraTabPage this[int index] { get { return _pages[index]; } }
-
-        public void Add(XtraTabPage page)
-        {
-            AddRange(new[] { page });
-        }
-
         public void AddRange(XtraTabPage[] pages)
         {
             foreach (XtraTabPage page in pages)

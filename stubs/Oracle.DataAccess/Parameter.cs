@@ -1,7 +1,7 @@
 // Replaces the Oracle ODP.NET client (Oracle.DataAccess, not to be had here): hands every call on to PostgreSQL
 // through Npgsql. OracleParameter keeps what the callers set and turns itself into an NpgsqlParameter:
 // Varchar2 -> varchar, Decimal -> numeric, Date -> timestamp (date and time, whole seconds, as Oracle DATE),
-// Int32 -> integer; with no Oracle type the DbType, else the value's own type, decides.
+// Int32 -> integer; with no Oracle type the value's own type decides.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,7 +34,7 @@ namespace Oracle.DataAccess.Client
             SourceVersion = DataRowVersion.Current;
         }
 
-        // The Oracle type wins over DbType (the adapters set both; DbType.Date must not drop the time of day).
+        // The Oracle type decides (the adapters set DbType too; DbType.Date must not drop the time of day).
         public OracleDbType OracleDbTypeEx
         {
             get { return _oracleType ?? OracleDbType.Varchar2; }
@@ -84,22 +84,6 @@ namespace Oracle.DataAccess.Client
                     default: return NpgsqlDbType.Varchar;
                 }
             }
-            if (_dbType.HasValue)
-            {
-                switch (_dbType.Value)
-                {
-                    case DbType.String: case DbType.AnsiString: case DbType.StringFixedLength:
-                    case DbType.AnsiStringFixedLength:
-                        return NpgsqlDbType.Varchar;
-                    case DbType.Decimal: case DbType.Currency: case DbType.VarNumeric: case DbType.Double:
-                    case DbType.Single: case DbType.Int64: case DbType.UInt32: case DbType.UInt64:
-                        return NpgsqlDbType.Numeric;
-                    case DbType.Byte: case DbType.SByte: case DbType.Int16: case DbType.UInt16: case DbType.Int32:
-                        return NpgsqlDbType.Integer;
-                    case DbType.Date: case DbType.DateTime: case DbType.DateTime2:
-                        return NpgsqlDbType.Timestamp;
-                }
-            }
             object v = Value;
             if (v is string) return NpgsqlDbType.Varchar;
             if (v is decimal || v is double || v is float || v is long) return NpgsqlDbType.Numeric;
@@ -132,19 +116,13 @@ namespace Oracle.DataAccess.Client
             return p;
         }
 
-        // Sets an output parameter from the procedure's result column, in the parameter's type.
+        // Sets an output parameter (Int32 or Varchar2) from the procedure's result column, in the parameter's type.
         internal void SetOutput(object v)
         {
             if (v == null || v is DBNull) { Value = DBNull.Value; return; }
             CultureInfo inv = CultureInfo.InvariantCulture;
-            if (!_oracleType.HasValue) { Value = v; return; }
-            switch (_oracleType.Value)
-            {
-                case OracleDbType.Int32: Value = Convert.ToInt32(v, inv); break;
-                case OracleDbType.Decimal: Value = Convert.ToDecimal(v, inv); break;
-                case OracleDbType.Date: Value = Convert.ToDateTime(v, inv); break;
-                default: Value = Convert.ToString(v, inv); break;
-            }
+            if (OracleDbTypeEx == OracleDbType.Int32) Value = Convert.ToInt32(v, inv);
+            else Value = Convert.ToString(v, inv);
         }
     }
 
@@ -171,13 +149,6 @@ namespace Oracle.DataAccess.Client
         public new OracleParameter this[int index]
         {
             get { return _list[index]; }
-            set { _list[index] = value; }
-        }
-
-        public new OracleParameter this[string name]
-        {
-            get { return _list[IndexOf(name)]; }
-            set { _list[IndexOf(name)] = value; }
         }
 
         internal List<OracleParameter> List { get { return _list; } }
@@ -201,7 +172,7 @@ namespace Oracle.DataAccess.Client
         public override void RemoveAt(int index) { _list.RemoveAt(index); }
         public override void RemoveAt(string parameterName) { _list.RemoveAt(IndexOf(parameterName)); }
         protected override DbParameter GetParameter(int index) { return _list[index]; }
-        protected override DbParameter GetParameter(string parameterName) { return this[parameterName]; }
+        protected override DbParameter GetParameter(string parameterName) { return _list[IndexOf(parameterName)]; }
         protected override void SetParameter(int index, DbParameter value) { _list[index] = (OracleParameter)value; }
         protected override void SetParameter(string parameterName, DbParameter value)
         {
