@@ -22,17 +22,6 @@ namespace SchClient.Tests
             Db.Exec(ChainCols + chains);
         }
 
-        /// <summary>Opens the group's first chain through its side-pane link and returns the chain view.</summary>
-        private static UcChainView Open(FormMain form)
-        {
-            NavBarControl nav = Ui.Get<NavBarControl>(form, "navBarControl1");
-            nav.ActiveGroup = nav.Groups[1];
-            NavBarItemLink link = nav.Groups[1].ItemLinks[0];
-            nav.SelectedLink = link;
-            Ui.Call(form, "navBarControl1_LinkClicked", nav, new NavBarLinkEventArgs(link));
-            return Ui.Get<UcChainView>(form, "ucChainView1");
-        }
-
         private static TreeList Tree(UcChainView view)
         {
             return Ui.Get<UcChainDef>(view, "ucChainDef1").treeSchedulerDef;
@@ -65,17 +54,12 @@ namespace SchClient.Tests
             return (string)((DataRow)Tree(view).FocusedNode.Tag)["NODE_ID"];
         }
 
-        private static void Set(Form dialog, string field, string text)
-        {
-            Ui.Get<TextBox>(dialog, field).Text = text;
-        }
-
         private static void Fill(FormChainNode f, string name, string type, string host = null, string script = null)
         {
-            Set(f, "txtName", name);
+            Ui.Set(f, "txtName", name);
             Ui.Get<ComboBox>(f, "cmbNodeType").SelectedItem = type;
-            if (host != null) Set(f, "txtRunHost", host);
-            if (script != null) Set(f, "txtRunScript", script);
+            if (host != null) Ui.Set(f, "txtRunHost", host);
+            if (script != null) Ui.Set(f, "txtRunScript", script);
             Ui.Get<Button>(f, "btnOK").PerformClick();
         }
 
@@ -85,7 +69,7 @@ namespace SchClient.Tests
             Setup("('C00000000001', NULL, 1, '日终', '0', '0', '0', 0, '0', NULL, NULL)");
             Ui.Run(() =>
             {
-                UcChainView view = Open(Ui.Main("2"));
+                UcChainView view = Ui.OpenChain(Ui.Main("2"));
                 Ui.AnswerDialog<FormChainNode>(f =>
                 {
                     Ui.Get<Button>(f, "btnOK").PerformClick();
@@ -96,7 +80,7 @@ namespace SchClient.Tests
                 string batchId = FocusedId(view);
                 Ui.AnswerDialog<FormChainNode>(f =>
                 {
-                    Set(f, "txtRunPwd", "secret");
+                    Ui.Set(f, "txtRunPwd", "secret");
                     Ui.Get<CheckBox>(f, "chkSkipError").Checked = true;
                     Fill(f, "任务一", "Shell脚本", "h1", "run.sh");
                 });
@@ -125,16 +109,16 @@ namespace SchClient.Tests
             Ui.Run(() =>
             {
                 FormMain form = Ui.Main("2");
-                UcChainView view = Open(form);
+                UcChainView view = Ui.OpenChain(form);
                 Ui.AnswerDialog<FormChainNode>(f =>
                 {
                     Assert.False(Ui.Get<ComboBox>(f, "cmbNodeType").Enabled);
                     Assert.Equal("任务链", Ui.Get<ComboBox>(f, "cmbNodeType").SelectedItem);
                     Fill(f, "b链", "任务链");
-                    Set(f, "txtNextTime", "2030-01-32 00:00:00");
+                    Ui.Set(f, "txtNextTime", "2030-01-32 00:00:00");
                     Fill(f, "z链", "任务链");
-                    Set(f, "txtCronExpr", "0 0 1 * * ?");
-                    Set(f, "txtNextTime", "2030-01-02 03:04:05");
+                    Ui.Set(f, "txtCronExpr", "0 0 1 * * ?");
+                    Ui.Set(f, "txtNextTime", "2030-01-02 03:04:05");
                     Ui.Get<Button>(f, "btnOK").PerformClick();
                 });
                 Ui.Answer("OK");
@@ -160,7 +144,7 @@ namespace SchClient.Tests
                 "('T00000000003', 'N00000000001', 1, 't3', 'J', '0', '0', 3, '0', NULL, NULL)");
             Ui.Run(() =>
             {
-                UcChainView view = Open(Ui.Main("2"));
+                UcChainView view = Ui.OpenChain(Ui.Main("2"));
                 Menu(view, "T00000000003", "tmMoveUp");
                 Assert.Equal("T00000000003", FocusedId(view));
                 // The first sibling cannot move up; then it moves down past t3.
@@ -180,7 +164,7 @@ namespace SchClient.Tests
                 "('T00000000002', 'N00000000002', 1, 't2', 'J', '0', '0', 1, '0', NULL, NULL)");
             Ui.Run(() =>
             {
-                UcChainView view = Open(Ui.Main("2"));
+                UcChainView view = Ui.OpenChain(Ui.Main("2"));
                 Ui.Answer("No");
                 Menu(view, "N00000000002", "tmDeleteNode");
                 Assert.Equal(5, Lines(Tree(view)).Length);
@@ -201,7 +185,7 @@ namespace SchClient.Tests
             Ui.Run(() =>
             {
                 FormMain form = Ui.Main("2");
-                UcChainView view = Open(form);
+                UcChainView view = Ui.OpenChain(form);
                 Ui.Answer("Yes");
                 Menu(view, "C00000000001", "tmDeleteNode");
                 Assert.Null(view._chain_id);
@@ -221,7 +205,7 @@ namespace SchClient.Tests
             Db.Exec("UPDATE SCH_CHAIN SET CRON_EXPR = '0 0 1 * * ?', NEXT_TIME = '2030-01-01' WHERE NODE_ID = 'C00000000001'");
             Ui.Run(() =>
             {
-                UcChainView view = Open(Ui.Main("2"));
+                UcChainView view = Ui.OpenChain(Ui.Main("2"));
                 Button start = Ui.Get<Button>(view, "btnScheduler");
                 Ui.Answer("OK");
                 start.PerformClick();

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -45,14 +44,6 @@ namespace SchClient.Tests
                 "(1, @p0, 'R00000000001', NULL, '日终链', '0', NULL, NULL, '开始', '2024-05-01 01:00:00'), " +
                 "(3, @p0, 'T00000000002', 'B00000000001', '任务二', '1', 'host1', 't2', '二结束', '2024-05-01 01:10:00'), " +
                 "(2, @p0, 'T00000000002', 'B00000000001', '任务二', '1', 'host1', 't2', '二开始', '2024-05-01 01:00:00')", Flow);
-        }
-
-        /// <summary>Opens the chain by clicking its link in the side pane.</summary>
-        private static UcChainView OpenChain(FormMain form)
-        {
-            NavBarItemLink link = Ui.Get<NavBarControl>(form, "navBarControl1").Groups[1].ItemLinks[0];
-            Ui.Call(form, "navBarControl1_LinkClicked", null, new NavBarLinkEventArgs(link));
-            return Ui.Get<UcChainView>(form, "ucChainView1");
         }
 
         private static TreeList QueueTree(UcChainView view)
@@ -120,7 +111,7 @@ namespace SchClient.Tests
             SeedChain(null, null, "0", "0", null);
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("1"));
+                UcChainView view = Ui.OpenChain(Ui.Main("1"));
                 Assert.Equal("日终链", Text(view, "txtName"));
                 Assert.Equal("未运行", Text(view, "txtSchStatus"));
                 Assert.Equal("停止调度", Text(view, "txtChainStatus"));
@@ -160,7 +151,7 @@ namespace SchClient.Tests
             SeedChain(null, null, "0", "0", null);
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("1"));
+                UcChainView view = Ui.OpenChain(Ui.Main("1"));
                 Db.Exec("UPDATE SCH_CHAIN SET SCH_STATUS = '2' WHERE NODE_ID = 'R00000000001'");
                 Ui.Answer("Yes");
                 Ui.Answer("OK");
@@ -176,7 +167,7 @@ namespace SchClient.Tests
             SeedRun("0", "3");
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("0"));
+                UcChainView view = Ui.OpenChain(Ui.Main("0"));
                 WaitForQueue(view);
                 Assert.Equal("26:0:0", Cell(view, "R00000000001", "CONSUME_TIME"));
                 Assert.Equal("0:10:0", Cell(view, "T00000000002", "CONSUME_TIME"));
@@ -206,7 +197,7 @@ namespace SchClient.Tests
             SeedRun("0", "3");
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("1"));
+                UcChainView view = Ui.OpenChain(Ui.Main("1"));
                 WaitForQueue(view);
                 var steps = new[]
                 {
@@ -239,7 +230,7 @@ namespace SchClient.Tests
             SeedRun("0", "1");
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("2"));
+                UcChainView view = Ui.OpenChain(Ui.Main("2"));
                 WaitForQueue(view);
                 Db.Exec("UPDATE SCH_QUEUE SET RUN_STATUS = '1' WHERE NODE_ID = 'T00000000001'");
                 Command(view, "T00000000001", "tmSkip");
@@ -260,7 +251,7 @@ namespace SchClient.Tests
             SeedChain(null, null, "0", "0", null);
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("2"));
+                UcChainView view = Ui.OpenChain(Ui.Main("2"));
                 SimpleButton scheduler = Ui.Get<SimpleButton>(view, "btnScheduler");
                 Ui.Answer("OK");
                 scheduler.PerformClick();
@@ -292,7 +283,7 @@ namespace SchClient.Tests
             SeedRun("0", "3");
             Ui.Run(() =>
             {
-                UcChainView view = OpenChain(Ui.Main("0"));
+                UcChainView view = Ui.OpenChain(Ui.Main("0"));
                 WaitForQueue(view);
                 UcSchQueue queue = Ui.Get<UcSchQueue>(view, "ucSchQueue1");
                 string[] shown = null;

@@ -28,11 +28,6 @@ namespace SchClient.Tests
             Ui.Call(form, handler, null, null);
         }
 
-        private static void Set(Form dialog, string field, string text)
-        {
-            Ui.Get<TextBox>(dialog, field).Text = text;
-        }
-
         private static void Ok(Form dialog)
         {
             Ui.Get<Button>(dialog, "btnOK").PerformClick();
@@ -49,8 +44,8 @@ namespace SchClient.Tests
                 Ui.AnswerDialog<FormGroup>(f =>
                 {
                     Ok(f);
-                    Set(f, "txtName", "新组");
-                    Set(f, "txtDescription", "说明");
+                    Ui.Set(f, "txtName", "新组");
+                    Ui.Set(f, "txtDescription", "说明");
                     Ok(f);
                 });
                 Ui.Answer("OK");
@@ -78,8 +73,8 @@ namespace SchClient.Tests
                 {
                     Assert.Equal("旧名", Ui.Get<TextBox>(f, "txtName").Text);
                     Assert.Equal("旧说明", Ui.Get<TextBox>(f, "txtDescription").Text);
-                    Set(f, "txtName", "新名");
-                    Set(f, "txtDescription", "新说明");
+                    Ui.Set(f, "txtName", "新名");
+                    Ui.Set(f, "txtDescription", "新说明");
                     Ok(f);
                 });
                 Click(form, "linkLabel3_LinkClicked");
@@ -126,13 +121,13 @@ namespace SchClient.Tests
                 nav.ActiveGroup = nav.Groups[1];
                 Ui.AnswerDialog<FormNewChain>(f =>
                 {
-                    Set(f, "txtName", "c链");
+                    Ui.Set(f, "txtName", "c链");
                     Ok(f);
-                    Set(f, "txtName", "b链");
-                    Set(f, "txtNextTime", "2024-13-01 00:00:00");
+                    Ui.Set(f, "txtName", "b链");
+                    Ui.Set(f, "txtNextTime", "2024-13-01 00:00:00");
                     Ok(f);
-                    Set(f, "txtCronExpr", "0 0 2 * * ?");
-                    Set(f, "txtNextTime", "2024-01-02 03:04:05");
+                    Ui.Set(f, "txtCronExpr", "0 0 2 * * ?");
+                    Ui.Set(f, "txtNextTime", "2024-01-02 03:04:05");
                     Ok(f);
                 });
                 Ui.Answer("OK");
@@ -164,7 +159,7 @@ namespace SchClient.Tests
                 Ui.AnswerDialog<FormFindChain>(f =>
                 {
                     Ok(f);
-                    Set(f, "txtName", "月终");
+                    Ui.Set(f, "txtName", "月终");
                     ListBox list = Ui.Get<ListBox>(f, "lstChain");
                     Assert.Equal(new object[] { "月终" }, list.Items.Cast<object>());
                     list.SelectedIndex = 0;
@@ -193,7 +188,7 @@ namespace SchClient.Tests
                 Ui.AnswerDialog<FormFindBatch>(f =>
                 {
                     Ok(f);
-                    Set(f, "txtName", "装载");
+                    Ui.Set(f, "txtName", "装载");
                     ListBox list = Ui.Get<ListBox>(f, "lstBatch");
                     Assert.Equal(new object[] { "装载任务（日终）" }, list.Items.Cast<object>());
                     list.SelectedIndex = 0;
@@ -209,6 +204,30 @@ namespace SchClient.Tests
                 Assert.Equal("C00000000001", view._chain_id);
                 DataRow focused = (DataRow)Ui.Get<UcChainDef>(view, "ucChainDef1").treeSchedulerDef.FocusedNode.Tag;
                 Assert.Equal("N00000000002", focused["NODE_ID"]);
+            });
+        }
+
+        [Fact]
+        public void ClickingTheLogoShowsTheRunStatusViewAndTheSystemGroupsFirstLink()
+        {
+            Db.Reset();
+            Db.Exec("INSERT INTO SCH_GROUP (GROUP_ID, NAME, DESCRIPTION, STATUS) VALUES (1, '一组', NULL, '1')");
+            Db.Exec(ChainCols + "('C00000000001', NULL, 1, 'a链', '0', '0', '0', 0)");
+            Ui.Run(() =>
+            {
+                FormMain form = Ui.Main("2");
+                NavBarControl nav = Nav(form);
+                nav.Groups[0].SelectedLinkIndex = 1;
+                UcChainView chainView = Ui.OpenChain(form);
+                Control statusView = Ui.Get<Control>(form, "ucSchedulerListView1");
+                Assert.True(chainView.Visible);
+                Assert.False(statusView.Visible);
+                Assert.False(nav.Groups[0].Expanded);
+                Ui.Call(form, "pictureBox1_Click", Ui.Get<PictureBox>(form, "pictureBox1"), EventArgs.Empty);
+                Assert.True(statusView.Visible);
+                Assert.False(chainView.Visible);
+                Assert.True(nav.Groups[0].Expanded);
+                Assert.Equal(0, nav.Groups[0].SelectedLinkIndex);
             });
         }
 
