@@ -148,10 +148,10 @@ namespace SchClient
         {
             foreach (NavBarGroup group in navBarControl1.Groups)
             {
-                if (group.Expanded)
+                if (group.Expanded && !group.Tag.Equals("0"))
                 {
-                    // The cast assumes the expanded group is a chain group. llbNewChain is
-                    // disabled while the system group is the active group.
+                    // The system group (Tag "0") holds no chains, so the cast is made only for an
+                    // expanded chain group.
                     FormNewChain fg = new FormNewChain((group.Tag as Entity.SchGroup).group_id);
                     fg.ShowDialog(this);
                     if (fg.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -315,8 +315,8 @@ namespace SchClient
 
         private void navBarControl1_NavDragOver(object sender, NavBarDragDropEventArgs e)
         {
-            // Only admins may drag chains. Drops onto the chain's own group or onto the system
-            // group are refused.
+            // Only admins may drag chains. Drops outside any group, onto the chain's own group or
+            // onto the system group are refused.
             if (!_isAdminRole) 
             {
                 e.Effect = DragDropEffects.None;
@@ -328,7 +328,7 @@ namespace SchClient
                 e.Effect = DragDropEffects.None;
                 return;
             }
-            if (link.Group.Equals(e.Group) || e.Group.Tag.Equals("0")) e.Effect = DragDropEffects.None;
+            if (e.Group == null || link.Group.Equals(e.Group) || e.Group.Tag.Equals("0")) e.Effect = DragDropEffects.None;
         }
 
         private void ucSchedulerListView1_ChainClick(object sender, ChainClickInfo cInfo)

@@ -208,21 +208,21 @@ namespace SchClient
 
         /// <summary>
         /// Fetches log rows on a thread-pool thread and merges them on the UI thread. Once the log
-        /// holds rows, only rows after its last ORDERNO are requested.
+        /// holds rows, only rows after its last ORDERNO are requested. That ORDERNO is read here on
+        /// the UI thread, because the UI thread may clear or extend _logTable while the fetch runs.
         /// </summary>
         private void updateLog(String flowNo)
         {
+             Decimal? lastOrderNo = _logTable.Count > 0 ? _logTable[_logTable.Rows.Count - 1].ORDERNO : (Decimal?)null;
              Func<Data.SchDataSet.SCH_LOGDataTable> aFunc = delegate
                  {
                     using (Data.SchDataSetTableAdapters.SCH_LOGTableAdapter adapter = new Data.SchDataSetTableAdapters.SCH_LOGTableAdapter())
                     {
                         Data.SchDataSet.SCH_LOGDataTable tb;
 
-                        if (_logTable.Count > 0)
+                        if (lastOrderNo != null)
                         {
-                             Data.SchDataSet.SCH_LOGRow lastRow = _logTable[_logTable.Rows.Count - 1];
-                             Decimal orderno = lastRow.ORDERNO;
-                             tb = adapter.GetDataByFlowNoOrderNo(flowNo,orderno);
+                             tb = adapter.GetDataByFlowNoOrderNo(flowNo,lastOrderNo.Value);
                         }
                         else
                         {
@@ -241,9 +241,10 @@ namespace SchClient
 
                         // Each fetched table carries the batch number it was queried for. If the
                         // shown log has moved to another batch meanwhile, the result is dropped
-                        // rather than merged into the wrong batch.
+                        // rather than merged into the wrong batch; so is a result that comes back
+                        // after the log was cleared.
                         String nodeFlowNo = table.ExtendedProperties["flowNo"].ToString();
-                        String existFlowNo = _logTable.ExtendedProperties["flowNo"].ToString();
+                        String existFlowNo = _logTable == null ? null : _logTable.ExtendedProperties["flowNo"].ToString();
 
                         if (nodeFlowNo.Equals(existFlowNo))
                         {
@@ -313,7 +314,9 @@ namespace SchClient
                     {
                         Data.SchDataSet.SCH_QUEUEDataTable table = aFunc.EndInvoke(res);
                         String nodeFlowNo = table.ExtendedProperties["flowNo"].ToString();
-                        String existFlowNo = _queueTable.ExtendedProperties["flowNo"].ToString();
+                        // A result for another batch, or one that comes back after the queue was
+                        // cleared, is dropped.
+                        String existFlowNo = _queueTable == null ? null : _queueTable.ExtendedProperties["flowNo"].ToString();
 
                         if (nodeFlowNo.Equals(existFlowNo))
                         {

@@ -318,6 +318,7 @@ namespace SchClient
                     {
                         FormLogList dlg = new FormLogList(row.FLOW_NO, row.NODE_ID);
                         dlg.ShowDialog(this);
+                        dlg.Dispose();
                     }
                 }
             }

@@ -279,6 +279,7 @@ namespace SchClient.controls
                 {
                     FormLogList formLog = new FormLogList(selRow.FLOW_NO, selRow.NODE_ID);
                     formLog.ShowDialog(this);
+                    formLog.Dispose();
                 }
             }
         }

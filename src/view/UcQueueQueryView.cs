@@ -62,6 +62,7 @@ namespace SchClient.view
             SchDataSet.SCH_QUEUERow row = rowView.Row as SchDataSet.SCH_QUEUERow;
             FormLogList dlg = new FormLogList(row.FLOW_NO, row.NODE_ID);
             dlg.ShowDialog(this);
+            dlg.Dispose();
         }
     }
 }

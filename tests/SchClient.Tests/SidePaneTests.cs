@@ -275,9 +275,12 @@ namespace SchClient.Tests
                 nav.SelectedLink = nav.Groups[1].ItemLinks[0];
                 var toSystem = new NavBarDragDropEventArgs(nav.Groups[0], DragDropEffects.Move);
                 var toOther = new NavBarDragDropEventArgs(nav.Groups[2], DragDropEffects.Move);
+                var toNoGroup = new NavBarDragDropEventArgs(null, DragDropEffects.Move);
                 Ui.Call(form, "navBarControl1_NavDragOver", nav, toSystem);
                 Ui.Call(form, "navBarControl1_NavDragOver", nav, toOther);
+                Ui.Call(form, "navBarControl1_NavDragOver", nav, toNoGroup);
                 Assert.Equal(DragDropEffects.None, toSystem.Effect);
+                Assert.Equal(DragDropEffects.None, toNoGroup.Effect);
                 Assert.Equal(DragDropEffects.Move, toOther.Effect);
                 Ui.Call(form, "navBarControl1_NavDragDrop", nav, toOther);
                 Assert.Empty(nav.Groups[1].ItemLinks);
